@@ -21,9 +21,7 @@ using System.Net.NetworkInformation;
 using Microsoft.Win32;
 using System.Security.Cryptography;
 using System.Drawing;
-using Telerik.Web.UI.GridExcelBuilder;
 using Telerik.Web.UI;
-using Telerik.Web.UI.Calendar;
 using System.Security.Cryptography.X509Certificates;
 
 using System.DirectoryServices;
@@ -114,6 +112,8 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
             PageLoadControls("type", Convert.ToString(SS.FederationType));
             PageLoadControls("passwordautoclean", PasswordstateAdmin.PasswordAlertsGenerationClean);
 
+            PageLoadControls("apikey", PasswordstateAPI.APIKey);
+            PageLoadControls("appname", UI.ApplicationName);
             PageLoadControls("hostname", PasswordstateAPI.Hostname);
             PageLoadControls("ih-nightstart", PasswordstateAPI.ImportFromNightStart);
             PageLoadControls("ih-nightfinish", PasswordstateAPI.ImportFromNightFinish);
@@ -173,6 +173,7 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
             PageLoadControls("icon", SS.GrantAccessDesktopIcon);
             PageLoadControls("minutes", SS.MinutesToGrantAdminAccess);
 
+            PageLoadControls("splunk", SS.EnterpriseSplunkIntegrationEnabled);
             PageLoadControls("splunkhost", SS.EnterpriseSplunkHostname);
             if (String.IsNullOrEmpty(SS.EnterpriseSplunkKey) == false)
             {
@@ -227,6 +228,7 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
             PageLoadControls("selfdestruct-passphrase", SS.SelfDestructDefaultPassphrase);
             PageLoadControls("selfdestruct-url", SS.SelfDestructURL);
             PageLoadControls("selfdestruct-encryptionkey", SS.SelfDestructEncryptionKey);
+            PageLoadControls("selfdestruct-cssfile", SS.SelfDestructCSSFile);
 
             // Look for valid License Key, and remove the webservers.xml file if none is found
             hidden_LicenseFileFound.Value = "No";
@@ -411,7 +413,7 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
                 }
             case "smtpenablessl":
                 {
-                    SMTPEnableSsl.Text = value;
+                    SMTPEnableSsl.Checked = Convert.ToBoolean(value);
                     break;
                 }
             case "smtpsenderaddress":

@@ -1,0 +1,16 @@
+using System.Xml.Linq;
+
+// The settings document, loaded anew unless the last loaded one is asked for.
+public class SystemSettings
+{
+    static SystemSettings last;
+
+    public XDocument Settings;
+
+    public static SystemSettings ReturnSystemSettings(bool cached)
+    {
+        if (!cached || last == null)
+            last = new SystemSettings { Settings = XDocument.Load(AppStore.SettingsFile(null)) };
+        return last;
+    }
+}

@@ -1,0 +1,7 @@
+public static class SystemSettingsOperations
+{
+    public static void UpdateSystemSettingsWithPasswordIDForEncryptingPasswords(int passwordId)
+    {
+        AppStore.Edit(ds => ds.Tables["SystemSettings"].Rows[0]["PasswordIDForEncryptingPasswords"] = passwordId);
+    }
+}

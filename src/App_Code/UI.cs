@@ -1,0 +1,4 @@
+public static class UI
+{
+    public static string ApplicationName => AppStore.Node("appname");
+}
