@@ -41,6 +41,7 @@ public class Site : IDisposable
         Process.Start("kill", "-TERM " + host.Id).WaitForExit();
         host.WaitForExit(30000);
         Directory.Delete(Folder, true);
+        File.Delete(Folder + ".log");
     }
 
     static string FindRoot(string dir) { return File.Exists(Path.Combine(dir, "start.sh")) ? dir : FindRoot(Path.GetDirectoryName(dir.TrimEnd('/'))); }
