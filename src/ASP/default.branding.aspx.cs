@@ -9,7 +9,7 @@ namespace ASP
     {
         // Branding tab: a div and a table opened by __control447 and closed by __control531.
         private LiteralControl __BuildControl__control447() { return new LiteralControl("\r\n<div style=\"padding: 10px;\">\r\n<br />\r\nBranding options for the web site. Click 'Save' to apply them.\r\n<br /><br />\r\n<table cellpadding=\"3\" cellspacing=\"0\" border=\"0\">\r\n<tr><td style=\"width: 250px;\">Show build number to all users:</td><td>\r\n"); }
-        private RadioButtonList __BuildControlShowBuilNoToAllUsers() { return BrandYesNo(ShowBuilNoToAllUsers = new RadioButtonList(), "ShowBuilNoToAllUsers"); }
+        private RadioButtonList __BuildControlShowBuilNoToAllUsers() { return YesNo(ShowBuilNoToAllUsers = new RadioButtonList(), "ShowBuilNoToAllUsers", "True"); }
         private LiteralControl __BuildControl__control451() { return new LiteralControl("\r\n</td></tr>\r\n<tr><td>Page title:</td><td>\r\n"); }
         private TextBox __BuildControlPageTitle() { return BrandBox(PageTitle = new TextBox(), "PageTitle", 300); }
         private LiteralControl __BuildControl__control452() { return new LiteralControl("\r\n</td></tr>\r\n<tr><td>Header column padding (px):</td><td>\r\n"); }
@@ -68,7 +68,6 @@ namespace ASP
                 ((IParserAccessor)c).AddParsedSubObject(new LiteralControl("<span style=\"display: inline-block; width: 20px; height: 20px; border: 1px solid #999; background: " + colour + ";\"></span> "));
             return c;
         }
-        private RadioButtonList BrandYesNo(RadioButtonList c, string id) { c.ApplyStyleSheetSkin(this); c.ID = id; c.RepeatDirection = RepeatDirection.Horizontal; AddItems(c.Items, "True", "Yes", "True", "No", "False"); return c; }
         private TextBox BrandBox(TextBox c, string id, int width = 400) { c.ApplyStyleSheetSkin(this); c.ID = id; c.Width = Unit.Pixel(width); return c; }
         private Label BrandLabel(Label c, string id, string text) { c.ApplyStyleSheetSkin(this); c.ID = id; c.Text = text; return c; }
 
@@ -78,11 +77,11 @@ namespace ASP
         private LiteralControl __BuildControl__control1141() { return new LiteralControl("&nbsp;"); }
         private RadButton __BuildControlDownloadSelfDestructButton() { return BrandButton(DownloadSelfDestructButton = new RadButton(), "DownloadSelfDestructButton", "Download Self Destruct Site"); }
         private LiteralControl __BuildControl__control1143() { return new LiteralControl("\r\n<br /><br />\r\n<table cellpadding=\"3\" cellspacing=\"0\" border=\"0\">\r\n<tr><td style=\"width: 300px;\">Force a passphrase:</td><td>\r\n"); }
-        private RadioButtonList __BuildControlSelfDestructForcePassphrase() { return BrandYesNo(SelfDestructForcePassphrase = new RadioButtonList(), "SelfDestructForcePassphrase"); }
+        private RadioButtonList __BuildControlSelfDestructForcePassphrase() { return YesNo(SelfDestructForcePassphrase = new RadioButtonList(), "SelfDestructForcePassphrase", "True"); }
         private LiteralControl __BuildControl__control1147() { return new LiteralControl("\r\n</td></tr>\r\n<tr><td>Recipient may see the passphrase:</td><td>\r\n"); }
-        private RadioButtonList __BuildControlSelfDestructSeePhassphrase() { return BrandYesNo(SelfDestructSeePhassphrase = new RadioButtonList(), "SelfDestructSeePhassphrase"); }
+        private RadioButtonList __BuildControlSelfDestructSeePhassphrase() { return YesNo(SelfDestructSeePhassphrase = new RadioButtonList(), "SelfDestructSeePhassphrase", "True"); }
         private LiteralControl __BuildControl__control1151() { return new LiteralControl("\r\n</td></tr>\r\n<tr><td>Show the password in the message:</td><td>\r\n"); }
-        private RadioButtonList __BuildControlShowSelfDestructPassword() { return BrandYesNo(ShowSelfDestructPassword = new RadioButtonList(), "ShowSelfDestructPassword"); }
+        private RadioButtonList __BuildControlShowSelfDestructPassword() { return YesNo(ShowSelfDestructPassword = new RadioButtonList(), "ShowSelfDestructPassword", "True"); }
         private LiteralControl __BuildControl__control1155() { return new LiteralControl("\r\n</td></tr>\r\n<tr><td>\r\n"); }
         private Label __BuildControlLabel6() { return BrandLabel(Label6 = new Label(), "Label6", "Default passphrase:"); }
         private LiteralControl __BuildControl__control1156() { return new LiteralControl("\r\n</td><td>\r\n"); }

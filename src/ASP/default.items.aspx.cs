@@ -13,6 +13,14 @@ namespace ASP
                 items.Add(new ListItem(textValues[i], textValues[i + 1]) { Selected = textValues[i + 1] == selected });
         }
 
+        // A horizontal Yes ("True") / No ("False") list.
+        private RadioButtonList YesNo(RadioButtonList c, string id, string selected)
+        {
+            c.ApplyStyleSheetSkin(this); c.ID = id; c.RepeatDirection = RepeatDirection.Horizontal;
+            AddItems(c.Items, selected, "Yes", "True", "No", "False");
+            return c;
+        }
+
         // Adds combo items given as text, value pairs.
         private void AddItems(RadComboBox comboBox, params string[] textValues)
         {
