@@ -12,6 +12,7 @@ using System.Xml.Linq;
 using System.Text;
 using System.Net.Security;
 using System.IO;
+using System.Security;
 using System.Security.Principal;
 using System.Data.SqlClient;
 using System.Net.Mail;
@@ -124,9 +125,9 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
             PageLoadControls("ih-remotehostusername", PasswordstateAPI.ImportHistoryPodeToUseUsername);
 
             if (PasswordstateAPI.APIHost == 1 || PasswordstateAPI.APIHost == 2)
-                ltRemoteHostJSONPassword.Text = "This is read only as a password is assigned to the PasswordID of <a href=\"#\" onclick=\"return OpenAssociatedPasswordRecord(" + PasswordstateAPI.ImportHistoryRemoteHostPassword + ", " + PasswordstateAPI.ImportHistoryPodeToUsePassword + ", -1);\">" + PasswordList.GetPasswordTitleOrUsernameFromID(PasswordstateAPI.ImportHistoryRemoteHostPassword, ThisUser, "Title") + "</a>";
+                ltRemoteHostJSONPassword.Text = "This is read only as a password is assigned to the PasswordID of <a href=\"#\" onclick=\"return OpenAssociatedPasswordRecord(" + PasswordstateAPI.ImportHistoryRemoteHostPassword + ", " + PasswordstateAPI.ImportHistoryPodeToUsePassword + ", -1);\">" + HttpUtility.HtmlEncode(PasswordList.GetPasswordTitleOrUsernameFromID(PasswordstateAPI.ImportHistoryRemoteHostPassword, ThisUser, "Title")) + "</a>";
             else
-                ltRemoteHostJSONPassword.Text = "This is read only as a password is assigned to the PasswordID of " + PasswordList.GetPasswordTitleOrUsernameFromID(PasswordstateAPI.ImportHistoryRemoteHostPassword, ThisUser, "Title");
+                ltRemoteHostJSONPassword.Text = "This is read only as a password is assigned to the PasswordID of " + HttpUtility.HtmlEncode(PasswordList.GetPasswordTitleOrUsernameFromID(PasswordstateAPI.ImportHistoryRemoteHostPassword, ThisUser, "Title"));
             
             if (SS.FederationType == -1)
             {
@@ -525,7 +526,7 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
         Encryption.AddUpdateXMLNode(ApplicationRootFolder, "icon", GrantAccessDesktopIcon.Text.Trim());
         Encryption.AddUpdateXMLNode(ApplicationRootFolder, "minutes", MinutesToGrantAdminAccess.Text.Trim());
 
-        List<string> lines = new List<string> { "<passwordautoclean>" + PasswordAlertsGenerationClean.Text + "</passwordautoclean>" };
+        List<string> lines = new List<string> { "<passwordautoclean>" + SecurityElement.Escape(PasswordAlertsGenerationClean.Text) + "</passwordautoclean>" };
         Encryption.AddUpdateXMLNodes(ApplicationRootFolder, "passwordautoclean", lines);
 
         PasswordstateAdmin.NotificationEmailInformation(GetCurrentUser(Page), PasswordListAdmin.PopulatedPasswordLists());
@@ -620,21 +621,21 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
 
 
         StringBuilder sb = new StringBuilder();
-        sb.AppendLine("<add key=\"HeadingForPasswordHistoryScreen\" value=\"" + HeadingForPasswordHistoryScreen.Text + "\"/>");
-        sb.AppendLine("<add key=\"HeadingForAccountDiscoveryConfiguration\" value=\"" + HeadingForAccountDiscoveryConfiguration.Text + "\"/>");
-        sb.AppendLine("<add key=\"HeadingForDomainAccountManagementConfiguration\" value=\"" + HeadingForDomainAccountManagementConfiguration.Text + "\"/>");
-        sb.AppendLine("<add key=\"HeadingForWebsitePasswordConfiguration\" value=\"" + HeadingForWebsitePasswordConfiguration.Text + "\"/>");
-        sb.AppendLine("<add key=\"HeadingForOracleMySQLPasswordConfiguration\" value=\"" + HeadingForOracleMySQLPasswordConfiguration.Text + "\"/>");
-        sb.AppendLine("<add key=\"HeadingForWindowsPasswordConfiguration\" value=\"" + HeadingForWindowsPasswordConfiguration.Text + "\"/>");
-        sb.AppendLine("<add key=\"HeadingForGenericTextfilePasswordConfiguration\" value=\"" + HeadingForGenericTextfilePasswordConfiguration.Text + "\"/>");
-        sb.AppendLine("<add key=\"SendCSVFilesViaEmail\" value=\"" + SendCSVFilesViaEmail.Text + "\"/>");
+        sb.AppendLine("<add key=\"HeadingForPasswordHistoryScreen\" value=\"" + SecurityElement.Escape(HeadingForPasswordHistoryScreen.Text) + "\"/>");
+        sb.AppendLine("<add key=\"HeadingForAccountDiscoveryConfiguration\" value=\"" + SecurityElement.Escape(HeadingForAccountDiscoveryConfiguration.Text) + "\"/>");
+        sb.AppendLine("<add key=\"HeadingForDomainAccountManagementConfiguration\" value=\"" + SecurityElement.Escape(HeadingForDomainAccountManagementConfiguration.Text) + "\"/>");
+        sb.AppendLine("<add key=\"HeadingForWebsitePasswordConfiguration\" value=\"" + SecurityElement.Escape(HeadingForWebsitePasswordConfiguration.Text) + "\"/>");
+        sb.AppendLine("<add key=\"HeadingForOracleMySQLPasswordConfiguration\" value=\"" + SecurityElement.Escape(HeadingForOracleMySQLPasswordConfiguration.Text) + "\"/>");
+        sb.AppendLine("<add key=\"HeadingForWindowsPasswordConfiguration\" value=\"" + SecurityElement.Escape(HeadingForWindowsPasswordConfiguration.Text) + "\"/>");
+        sb.AppendLine("<add key=\"HeadingForGenericTextfilePasswordConfiguration\" value=\"" + SecurityElement.Escape(HeadingForGenericTextfilePasswordConfiguration.Text) + "\"/>");
+        sb.AppendLine("<add key=\"SendCSVFilesViaEmail\" value=\"" + SecurityElement.Escape(SendCSVFilesViaEmail.Text) + "\"/>");
 
-        sb.AppendLine("<add key=\"WindowsDomainName\" value=\"" + WindowsDomainName.Text.Trim() + "\"/>");
-        sb.AppendLine("<add key=\"WindowsAccountForDomainLookup\" value=\"" + WindowsAccountForDomainLookup.Text.Trim() + "\"/>");
-        sb.AppendLine("<add key=\"WindowsAccountForServices\" value=\"" + WindowsAccountForServices.Text.Trim() + "\"/>");
-        sb.AppendLine("<add key=\"PasswordAlertsGenerationClean\" value=\"" + PasswordAlertsGenerationClean.Text.Trim() + "\"/>");
-        sb.AppendLine("<add key=\"GrantAccessAutoStart\" value=\"" + GrantAccessAutoStart.Text.Trim() + "\"/>");
-        sb.AppendLine("<add key=\"GrantAccessDesktopIcon\" value=\"" + GrantAccessDesktopIcon.Text.Trim() + "\"/>");
+        sb.AppendLine("<add key=\"WindowsDomainName\" value=\"" + SecurityElement.Escape(WindowsDomainName.Text.Trim()) + "\"/>");
+        sb.AppendLine("<add key=\"WindowsAccountForDomainLookup\" value=\"" + SecurityElement.Escape(WindowsAccountForDomainLookup.Text.Trim()) + "\"/>");
+        sb.AppendLine("<add key=\"WindowsAccountForServices\" value=\"" + SecurityElement.Escape(WindowsAccountForServices.Text.Trim()) + "\"/>");
+        sb.AppendLine("<add key=\"PasswordAlertsGenerationClean\" value=\"" + SecurityElement.Escape(PasswordAlertsGenerationClean.Text.Trim()) + "\"/>");
+        sb.AppendLine("<add key=\"GrantAccessAutoStart\" value=\"" + SecurityElement.Escape(GrantAccessAutoStart.Text.Trim()) + "\"/>");
+        sb.AppendLine("<add key=\"GrantAccessDesktopIcon\" value=\"" + SecurityElement.Escape(GrantAccessDesktopIcon.Text.Trim()) + "\"/>");
         Encryption.AddUpdateXMLNodes(ApplicationRootFolder, "role", sb.ToString(), "add");
 
 
@@ -688,7 +689,7 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
 
                         using (var reader = document.Root.Element("resources").Element("controlappconfig").CreateReader())
                         {
-                            HttpContext.Current.Cache.Add("XmlObject", reader.ReadElementContentAs(typeof(XmlSerializerDynamic.SerializeControlApp), null), null,
+                            HttpContext.Current.Cache.Add("XmlObject", new System.Xml.Serialization.XmlSerializer(typeof(XmlSerializerDynamic.SerializeControlApp)).Deserialize(reader), null,
                                                             System.Web.Caching.Cache.NoAbsoluteExpiration, TimeSpan.FromMinutes(300),
                                                             System.Web.Caching.CacheItemPriority.NotRemovable, null);
                         }

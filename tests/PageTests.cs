@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Xml.Linq;
 using Xunit;
 
 // One test a job, through the running page as a signed-in administrator uses it.
@@ -18,6 +19,9 @@ public class PageTests
     [Fact]
     public void AdministratorSeesTheStoredSettingsOnEveryTab()
     {
+        string data = Path.Combine(site.Folder, "App_Data", "data.xml"), config = Path.Combine(site.Folder, "Passwordstate.exe.config");
+        File.WriteAllText(data, File.ReadAllText(data).Replace("<Title>Domain Administrator</Title>", "<Title>&lt;b&gt;Admin&lt;/b&gt;</Title>"));
+        File.WriteAllText(config, File.ReadAllText(config).Replace("\"ImportHistoryNodeMasterPasswordID\" value=\"0\"", "\"ImportHistoryNodeMasterPasswordID\" value=\"1\""));
         Browser admin = new Browser(site.Url, "LAB\\admin").Get("/admin/systemsettings/default.aspx");
         Assert.Equal(HttpStatusCode.OK, admin.Response.StatusCode);
         Assert.Contains("System Administration - Global System Settings", admin.Html);
@@ -25,6 +29,7 @@ public class PageTests
         Assert.Equal("25", admin.Value("txtSMTPServerPort"));
         Assert.Equal("05:00", admin.Value("ImportHistoryNightlyFinishTime"));
         Assert.Contains(">User Acceptance Policy</a>", admin.Html);
+        Assert.Contains("assigned to the PasswordID of &lt;b&gt;Admin&lt;/b&gt;", admin.Html);
     }
 
     [Fact]
@@ -43,13 +48,14 @@ public class PageTests
     {
         var typed = new Dictionary<string, string> { { "WindowsDomainName", "corp.example" }, { "txtSMTPUsername", "mailer" }, { "txtSMTPPassword", "s3cret" }, { "SMTPEnableSsl", "on" },
             { "ImportHistoryNightlyStartTime", "23:30" }, { "SelfDestructCSSFile", "style-blue.css" }, { "APIKey", "key-123" }, { "APIApplicationName", "Vault" } };
-        Browser admin = Admin().Post(new Dictionary<string, string>(typed) { { "__EVENTTARGET", "SaveButton" } });
+        Browser admin = Admin().Post(new Dictionary<string, string>(typed) { { "__EVENTTARGET", "SaveButton" }, { "HeadingForPasswordHistoryScreen", "Audit & History" } });
         Assert.Equal(HttpStatusCode.Redirect, admin.Response.StatusCode);
         Assert.EndsWith("/systemsettings", admin.Response.Headers.Location.ToString());
 
         string settings = site.ReadFile("configuration/webservers.xml");
         Assert.Contains("<name>corp.example</name>", settings);
         Assert.DoesNotContain("s3cret", settings);
+        Assert.Equal("Audit & History", (string)XElement.Parse(settings).Element("role").Elements("add").Single(a => (string)a.Attribute("key") == "HeadingForPasswordHistoryScreen").Attribute("value"));
         Assert.Contains("key=\"ImportHistoryNightlyStartTime\" value=\"23:30\"", site.ReadFile("Passwordstate.exe.config"));
         Assert.Equal(site.ReadFile("SelfDestruct/content/assets/css/black/style-blue.css"), site.ReadFile("SelfDestruct/content/assets/css/global/style.css"));
 
