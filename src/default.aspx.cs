@@ -120,12 +120,12 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
             PageLoadControls("ih-nightfinish", PasswordstateAPI.ImportFromNightFinish);
             PageLoadControls("ih-checkadns", PasswordstateAPI.ImportHistoryCheckADNames);
             PageLoadControls("ih-addcomputeraccount", PasswordstateAPI.ImportHistoryAddComputerAccount);           
-            PodeIHRadComboBox.SelectedValue = PasswordstateAPI.ImportHistoryPodeToUsePassword.ToString();
+            NodeIHRadComboBox.SelectedValue = PasswordstateAPI.ImportHistoryNodeToUsePassword.ToString();
             hidden_ImportHistoryRemoteHostPassword.Value = PasswordstateAPI.ImportHistoryRemoteHostPassword;
-            PageLoadControls("ih-remotehostusername", PasswordstateAPI.ImportHistoryPodeToUseUsername);
+            PageLoadControls("ih-remotehostusername", PasswordstateAPI.ImportHistoryNodeToUseUsername);
 
             if (PasswordstateAPI.APIHost == 1 || PasswordstateAPI.APIHost == 2)
-                ltRemoteHostJSONPassword.Text = "This is read only as a password is assigned to the PasswordID of <a href=\"#\" onclick=\"return OpenAssociatedPasswordRecord(" + PasswordstateAPI.ImportHistoryRemoteHostPassword + ", " + PasswordstateAPI.ImportHistoryPodeToUsePassword + ", -1);\">" + HttpUtility.HtmlEncode(PasswordList.GetPasswordTitleOrUsernameFromID(PasswordstateAPI.ImportHistoryRemoteHostPassword, ThisUser, "Title")) + "</a>";
+                ltRemoteHostJSONPassword.Text = "This is read only as a password is assigned to the PasswordID of <a href=\"#\" onclick=\"return OpenAssociatedPasswordRecord(" + PasswordstateAPI.ImportHistoryRemoteHostPassword + ", " + PasswordstateAPI.ImportHistoryNodeToUsePassword + ", -1);\">" + HttpUtility.HtmlEncode(PasswordList.GetPasswordTitleOrUsernameFromID(PasswordstateAPI.ImportHistoryRemoteHostPassword, ThisUser, "Title")) + "</a>";
             else
                 ltRemoteHostJSONPassword.Text = "This is read only as a password is assigned to the PasswordID of " + HttpUtility.HtmlEncode(PasswordList.GetPasswordTitleOrUsernameFromID(PasswordstateAPI.ImportHistoryRemoteHostPassword, ThisUser, "Title"));
             
@@ -344,7 +344,7 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
                 }
             case "ih-remotehostusername":
                 {
-                    ImportHistoryPodeUsername.Text = value;
+                    ImportHistoryNodeUsername.Text = value;
                     break;
                 }
             case "autostart":
@@ -439,7 +439,7 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
                 }
             case "apiremotehost":
                 {
-                    PodeUsePasswordstateAPI.Checked = value == "0" ? false : true;
+                    NodeUsePasswordstateAPI.Checked = value == "0" ? false : true;
                     break;
                 }
             case "type":
@@ -533,7 +533,7 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
 
         Encryption.AddUpdateXMLNode(ApplicationRootFolder, "appname", APIApplicationName.Text.Trim());
         Encryption.AddUpdateXMLNode(ApplicationRootFolder, "hostname", DlgAPIHostname.Text.Trim());
-        Encryption.AddUpdateXMLNode(ApplicationRootFolder, "apiremotehost", PodeUsePasswordstateAPI.Checked == false ? "0" : PodeIHRadComboBox.SelectedValue);
+        Encryption.AddUpdateXMLNode(ApplicationRootFolder, "apiremotehost", NodeUsePasswordstateAPI.Checked == false ? "0" : NodeIHRadComboBox.SelectedValue);
 
         Encryption.AddUpdateXMLNode(ApplicationRootFolder, "splunkhost", txtSplunkHost.Text.Trim());
         string splunkkey = hfSplunkKey.Value.ToString();
@@ -617,7 +617,7 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
         Encryption.AddUpdateAppSetting(ApplicationRootFolder, mySettings, "ImportHistoryCheckADNameResolution", ImportHistoryCheckADNameResolution.Text);
         Encryption.AddUpdateAppSetting(ApplicationRootFolder, mySettings, "ImportHistoryAddComputerAccounts", ImportHistoryAddComputerAccounts.Text);
         Encryption.AddUpdateAppSetting(ApplicationRootFolder, mySettings, "ImportHistoryNodeMasterPasswordID", hidden_ImportHistoryRemoteHostPassword.Value);
-        Encryption.AddUpdateAppSetting(ApplicationRootFolder, mySettings, "ImportHistoryNodeMasterUsername", ImportHistoryPodeUsername.Text);
+        Encryption.AddUpdateAppSetting(ApplicationRootFolder, mySettings, "ImportHistoryNodeMasterUsername", ImportHistoryNodeUsername.Text);
 
 
         StringBuilder sb = new StringBuilder();

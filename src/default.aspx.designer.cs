@@ -107,7 +107,7 @@ public partial class admin_systemsettings_default
     protected global::System.Web.UI.WebControls.TextBox ImportHistoryCheckADNameResolution;
     protected global::System.Web.UI.WebControls.TextBox ImportHistoryNightlyFinishTime;
     protected global::System.Web.UI.WebControls.TextBox ImportHistoryNightlyStartTime;
-    protected global::System.Web.UI.WebControls.TextBox ImportHistoryPodeUsername;
+    protected global::System.Web.UI.WebControls.TextBox ImportHistoryNodeUsername;
     protected global::System.Web.UI.WebControls.Label Label4;
     protected global::System.Web.UI.WebControls.Label Label6;
     protected global::System.Web.UI.WebControls.Label Label7;
@@ -140,8 +140,8 @@ public partial class admin_systemsettings_default
     protected global::System.Web.UI.WebControls.TextBox PasswordStateMaxNumberOfRows;
     protected global::Telerik.Web.UI.RadComboBox PasswordStateTotalPasswordsOnSearchPage;
     protected global::System.Web.UI.WebControls.Panel pnlEePasswordPolicyPassword;
-    protected global::Telerik.Web.UI.RadComboBox PodeIHRadComboBox;
-    protected global::System.Web.UI.WebControls.CheckBox PodeUsePasswordstateAPI;
+    protected global::Telerik.Web.UI.RadComboBox NodeIHRadComboBox;
+    protected global::System.Web.UI.WebControls.CheckBox NodeUsePasswordstateAPI;
     protected global::System.Web.UI.WebControls.RadioButtonList PreventGeneratorChange;
     protected global::System.Web.UI.WebControls.RadioButtonList PreventPersonalGenerator;
     protected global::System.Web.UI.WebControls.RadioButtonList PreventSecAdminPLPermissions;

@@ -223,7 +223,7 @@ namespace ASP
         private LiteralControl __BuildControl__control1267() => Gap();
         private RegularExpressionValidator __BuildControlRegularExpressionValidator34() => RegularExpressionValidator34 = Match(34, "WindowsAccountForDomainLookup", Acct, "Lookup account must be DOMAIN\\user");
         private LiteralControl __BuildControl__control1268() => Gap();
-        private RegularExpressionValidator __BuildControlRegularExpressionValidator35() => RegularExpressionValidator35 = Match(35, "ImportHistoryPodeUsername", NoSpace, "Import user name must have no spaces");
+        private RegularExpressionValidator __BuildControlRegularExpressionValidator35() => RegularExpressionValidator35 = Match(35, "ImportHistoryNodeUsername", NoSpace, "Import user name must have no spaces");
         private LiteralControl __BuildControl__control1269() => Gap();
         private RegularExpressionValidator __BuildControlRegularExpressionValidator36() => RegularExpressionValidator36 = Match(36, "txtSMTPUsername", NoSpace, "SMTP user name must have no spaces");
         private LiteralControl __BuildControl__control1270() => Gap();

@@ -36,7 +36,7 @@ namespace ASP
                 "API key:", Input(out APIKey, "APIKey"),
                 "Application name:", Input(out APIApplicationName, "APIApplicationName"),
                 "API host name:", Input(out DlgAPIHostname, "DlgAPIHostname"),
-                "Use the API for remote hosts:", Make(out PodeUsePasswordstateAPI, "PodeUsePasswordstateAPI"), " ", Combo(out PodeIHRadComboBox, "PodeIHRadComboBox", "Standard API", "1", "Windows Integrated API", "2"),
+                "Use the API for remote hosts:", Make(out NodeUsePasswordstateAPI, "NodeUsePasswordstateAPI"), " ", Combo(out NodeIHRadComboBox, "NodeIHRadComboBox", "Standard API", "1", "Windows Integrated API", "2"),
                 "Remote host password:", Make(out ltRemoteHostJSONPassword, "ltRemoteHostJSONPassword"),
                 "Use the client login passphrase as the password list default:", Make(out ckboxUseClientLoginPassphraseAsPasswordlistDefault, "ckboxUseClientLoginPassphraseAsPasswordlistDefault"),
                 "Master passwords:", Btn(out ForceAllMasterPasswordRebuild, "ForceAllMasterPasswordRebuild", "Force Rebuild"), " ", Btn(out PushOutRebuildFile, "PushOutRebuildFile", "Push Out Rebuild File")),
@@ -45,7 +45,7 @@ namespace ASP
                 "Nightly finish time:", Input(out ImportHistoryNightlyFinishTime, "ImportHistoryNightlyFinishTime"),
                 "Check AD name resolution (True/False):", Input(out ImportHistoryCheckADNameResolution, "ImportHistoryCheckADNameResolution"),
                 "Add computer accounts (True/False):", Input(out ImportHistoryAddComputerAccounts, "ImportHistoryAddComputerAccounts"),
-                "Remote host user name:", Input(out ImportHistoryPodeUsername, "ImportHistoryPodeUsername")));
+                "Remote host user name:", Input(out ImportHistoryNodeUsername, "ImportHistoryNodeUsername")));
         }
 
         private RadPageView AdView()
