@@ -66,7 +66,7 @@ public class RuleTests : IDisposable
     [Fact]
     public void AMadeUpLicenceIsRefused()
     {
-        string file = Path.Combine(AppStore.Root, "configuration", "license.xml");
+        string file = Path.Combine(SettingsStore.Root, "configuration", "license.xml");
         Assert.False(PasswordstateSecurity.GetLicenseFileInformation());
         Directory.CreateDirectory(Path.GetDirectoryName(file));
         File.WriteAllText(file, "<license><key>KEY-1</key><licensee>Someone</licensee><signature>" + Convert.ToBase64String(new byte[256]) + "</signature></license>");

@@ -14,7 +14,7 @@ public static class Encryption
     public static void AddUpdateXMLNode(string root, string name, string value)
     {
         XElement node = AsElement(value, name) ?? new XElement(name, value ?? "");
-        AppStore.EditXml(AppStore.SettingsFile(root), doc =>
+        SettingsStore.EditXml(SettingsStore.SettingsFile(root), doc =>
         {
             XElement old = doc.Root.Element(name);
             if (old == null) doc.Root.Add(node); else old.ReplaceWith(node);
@@ -24,7 +24,7 @@ public static class Encryption
     // Replaces all nodes `name` with the given XML nodes.
     public static void AddUpdateXMLNodes(string root, string name, List<string> xmlNodes)
     {
-        AppStore.EditXml(AppStore.SettingsFile(root), doc =>
+        SettingsStore.EditXml(SettingsStore.SettingsFile(root), doc =>
         {
             doc.Root.Elements(name).Remove();
             doc.Root.Add(xmlNodes.Select(XElement.Parse));
@@ -35,7 +35,7 @@ public static class Encryption
     public static void AddUpdateXMLNodes(string root, string name, string xmlChildren, string childName)
     {
         XElement children = XElement.Parse("<x>" + xmlChildren + "</x>");
-        AppStore.EditXml(AppStore.SettingsFile(root), doc =>
+        SettingsStore.EditXml(SettingsStore.SettingsFile(root), doc =>
         {
             XElement node = doc.Root.Element(name);
             if (node == null) doc.Root.Add(node = new XElement(name));
@@ -49,9 +49,9 @@ public static class Encryption
     {
         value = value ?? "";
         if (settings[key] == null) settings.Add(key, value); else settings[key].Value = value;
-        AppStore.EditXml(AppStore.ServiceConfigFile(root), doc =>
+        SettingsStore.EditXml(SettingsStore.ServiceConfigFile(root), doc =>
         {
-            XElement add = AppStore.AppSettingElement(doc, key);
+            XElement add = SettingsStore.AppSettingElement(doc, key);
             if (add != null) { add.SetAttributeValue("value", value); return; }
             XElement app = doc.Root.Element("appSettings");
             if (app == null) doc.Root.Add(app = new XElement("appSettings"));

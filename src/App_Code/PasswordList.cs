@@ -7,13 +7,13 @@ public static class PasswordList
     public static string GetPasswordTitleOrUsernameFromID(string id, User user, string field)
     {
         int.TryParse(id, out int passwordId);
-        DataRow r = AppStore.Load().Tables["Passwords"].Select("PasswordID = " + passwordId).FirstOrDefault();
+        DataRow r = SettingsStore.Load().Tables["Passwords"].Select("PasswordID = " + passwordId).FirstOrDefault();
         return r == null ? string.Empty : r[field].ToString();
     }
 
     public static void UpdatePasswordDefaults(string totalPasswordsOnSearchPage, string maxNumberOfRows)
     {
-        AppStore.Edit(ds =>
+        SettingsStore.Edit(ds =>
         {
             DataRow r = ds.Tables["SystemSettings"].Rows[0];
             r["TotalPasswordsOnSearchPage"] = totalPasswordsOnSearchPage;

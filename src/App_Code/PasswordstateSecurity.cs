@@ -12,7 +12,7 @@ public static class PasswordstateSecurity
 
     static XElement License()
     {
-        string file = Path.Combine(AppStore.Root, "configuration", "license.xml");
+        string file = Path.Combine(SettingsStore.Root, "configuration", "license.xml");
         if (!File.Exists(file)) return null;
         try
         {

@@ -11,11 +11,11 @@ public class Passwordstate_API
     public int SendPasswordsToClientSideApplication(bool startup, string action, string apiKey)
     {
         int id = 0;
-        AppStore.Edit(ds =>
+        SettingsStore.Edit(ds =>
         {
             DataTable passwords = ds.Tables["Passwords"];
             DataRow r = passwords.Select("Title = '" + ClientPassphraseTitle + "'").FirstOrDefault()
-                ?? passwords.Rows.Add(AppStore.NextID(passwords, "PasswordID"), 0, ClientPassphraseTitle, "", NetworkSecurity.Encrypt(Encryption.GenerateEncryptionKey()));
+                ?? passwords.Rows.Add(SettingsStore.NextID(passwords, "PasswordID"), 0, ClientPassphraseTitle, "", NetworkSecurity.Encrypt(Encryption.GenerateEncryptionKey()));
             id = (int)r["PasswordID"];
             AddTask(ds, startup ? "startup" : "client", action, id, apiKey);
         });
@@ -25,13 +25,13 @@ public class Passwordstate_API
     public void File_Action(string type, string action, string root, out string error)
     {
         error = string.Empty;
-        try { AppStore.Edit(ds => AddTask(ds, type, action, 0, null), root); }
+        try { SettingsStore.Edit(ds => AddTask(ds, type, action, 0, null), root); }
         catch (Exception ex) { error = ex.Message; }
     }
 
     public static void Update(string apiKey, string appName)
     {
-        AppStore.Edit(ds =>
+        SettingsStore.Edit(ds =>
         {
             DataRow r = ds.Tables["SystemSettings"].Rows[0];
             r["APIKey"] = apiKey;
@@ -42,6 +42,6 @@ public class Passwordstate_API
     static void AddTask(DataSet ds, string type, string action, int passwordId, string apiKey)
     {
         DataTable tasks = ds.Tables["Tasks"];
-        tasks.Rows.Add(AppStore.NextID(tasks, "TaskID"), type, action, passwordId, apiKey, DateTime.Now);
+        tasks.Rows.Add(SettingsStore.NextID(tasks, "TaskID"), type, action, passwordId, apiKey, DateTime.Now);
     }
 }

@@ -7,13 +7,13 @@ public class Passwordstate_Administration
     public DataTable GetPasswordstateResourceCenter(out string error)
     {
         error = string.Empty;
-        try { return AppStore.Load().Tables["ResourceCenter"]; }
+        try { return SettingsStore.Load().Tables["ResourceCenter"]; }
         catch (Exception ex) { error = ex.Message; return new DataTable(); }
     }
 
     public void UpdatePasswordstateResourceCenter(string version, string contents, string releaseNotes, string url, User user, string postedBy)
     {
-        AppStore.Edit(ds =>
+        SettingsStore.Edit(ds =>
         {
             DataTable t = ds.Tables["ResourceCenter"];
             DataRow r = t.Rows.Count > 0 ? t.Rows[0] : t.Rows.Add();

@@ -10,7 +10,7 @@ public class SystemSettings
     public static SystemSettings ReturnSystemSettings(bool cached)
     {
         if (!cached || last == null)
-            last = new SystemSettings { Settings = XDocument.Load(AppStore.SettingsFile(null)) };
+            last = new SystemSettings { Settings = XDocument.Load(SettingsStore.SettingsFile(null)) };
         return last;
     }
 }

@@ -2,6 +2,6 @@ public static class SystemSettingsOperations
 {
     public static void UpdateSystemSettingsWithPasswordIDForEncryptingPasswords(int passwordId)
     {
-        AppStore.Edit(ds => ds.Tables["SystemSettings"].Rows[0]["PasswordIDForEncryptingPasswords"] = passwordId);
+        SettingsStore.Edit(ds => ds.Tables["SystemSettings"].Rows[0]["PasswordIDForEncryptingPasswords"] = passwordId);
     }
 }

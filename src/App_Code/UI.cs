@@ -1,4 +1,4 @@
 public static class UI
 {
-    public static string ApplicationName => AppStore.Node("appname");
+    public static string ApplicationName => SettingsStore.Node("appname");
 }

@@ -7,7 +7,7 @@ using System.Xml.Linq;
 
 // The stored state: configuration/webservers.xml, the service's Passwordstate.exe.config and the data file App_Data/data.xml
 // (a DataSet written as XML). Read fresh on every access so that a saved value is seen on the next request.
-public static class AppStore
+public static class SettingsStore
 {
     static readonly object Gate = new object();
 
