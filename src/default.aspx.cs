@@ -28,7 +28,6 @@ using System.Security.Cryptography.X509Certificates;
 using System.DirectoryServices;
 using System.DirectoryServices.Protocols;
 using System.Net.Configuration;
-using System.Security.Cryptography.X509Certificates;
 
 public partial class admin_systemsettings_default : System.Web.UI.Page
 {
@@ -192,10 +191,10 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
             }
 
             if (String.IsNullOrEmpty(SS.YubicoRetainOTPDays) == false)
-                PageLoadControls("yubicoretainotpdays", SS.YubicoRetainOTPDays.ToString());
+                PageLoadControls("yubicoretainotpdays", SS.YubicoRetainOTPDays);
 
             if (String.IsNullOrEmpty(SS.YubicoSyncServers) == false)
-                PageLoadControls("yubicosyncservers", SS.YubicoSyncServers.ToString());
+                PageLoadControls("yubicosyncservers", SS.YubicoSyncServers);
 
             if (String.IsNullOrEmpty(SS.SMTPServerAddress) == false)
             {
@@ -444,7 +443,7 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
                 }
             case "type":
                 {
-                    FederationType.SelectedValue = Convert.ToString(value);
+                    FederationType.SelectedValue = value;
                     break;
                 }
             case "selfdestruct-seephassphrase":
@@ -536,7 +535,7 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
         Encryption.AddUpdateXMLNode(ApplicationRootFolder, "apiremotehost", NodeUsePasswordstateAPI.Checked == false ? "0" : NodeIHRadComboBox.SelectedValue);
 
         Encryption.AddUpdateXMLNode(ApplicationRootFolder, "splunkhost", txtSplunkHost.Text.Trim());
-        string splunkkey = hfSplunkKey.Value.ToString();
+        string splunkkey = hfSplunkKey.Value;
         if (txtSplunk.Text == "" & String.IsNullOrEmpty(SS.EnterpriseSplunkKey) == false)
             Encryption.AddUpdateXMLNode(ApplicationRootFolder, "splunkkey", string.Empty);
         else
@@ -545,12 +544,12 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
                 Encryption.AddUpdateXMLNode(ApplicationRootFolder, "splunkkey", NetworkSecurity.Encrypt(txtSplunk.Text));
         }
 
-        string yubicocustomer = hfYubicoAPIKey.Value.ToString();
+        string yubicoapikey = hfYubicoAPIKey.Value;
         if (txtYubicoAPIKey.Text == "" & String.IsNullOrEmpty(SS.YubicoAPIKey) == false)
             Encryption.AddUpdateXMLNode(ApplicationRootFolder, "yubicoapikey", string.Empty);
         else
         {
-            if (String.IsNullOrEmpty(yubicocustomer) || String.Compare(NetworkSecurity.Decrypt(yubicocustomer), txtYubicoAPIKey.Text) != 0)
+            if (String.IsNullOrEmpty(yubicoapikey) || String.Compare(NetworkSecurity.Decrypt(yubicoapikey), txtYubicoAPIKey.Text) != 0)
                 Encryption.AddUpdateXMLNode(ApplicationRootFolder, "yubicoapikey", NetworkSecurity.Encrypt(txtYubicoAPIKey.Text));
         }
 
@@ -567,7 +566,7 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
         Encryption.AddUpdateXMLNode(ApplicationRootFolder, "smtpsenderaddress", txtSMTPSenderAddress.Text.Trim());
         Encryption.AddUpdateXMLNode(ApplicationRootFolder, "smtpusername", txtSMTPUsername.Text.Trim());
 
-        string smtppassword = hfSMTPPassword.Value.ToString();
+        string smtppassword = hfSMTPPassword.Value;
         if (txtSMTPPassword.Text == "" & String.IsNullOrEmpty(SS.SMTPPassword) == false)
             Encryption.AddUpdateXMLNode(ApplicationRootFolder, "smtppassword", string.Empty);
         else
@@ -729,8 +728,7 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
     // Self Destruct Settings
     protected void GenerateNewSelfDestructKeyButton_Click(object sender, EventArgs e)
     {
-        string SelfDestructEncryptionKey = Encryption.GenerateEncryptionKey();
-        Encryption.AddUpdateXMLNode(ApplicationRootFolder, "selfdestruct-encryptionkey", SelfDestructEncryptionKey);
+        Encryption.AddUpdateXMLNode(ApplicationRootFolder, "selfdestruct-encryptionkey", Encryption.GenerateEncryptionKey());
         Response.Redirect("../../systemsettings");
     }    
 
