@@ -18,13 +18,12 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadPageView __BuildControlBrandingPage() {
-            global::Telerik.Web.UI.RadPageView @__ctrl;
-            global::Telerik.Web.UI.RadPageView @__parser2451 = new global::Telerik.Web.UI.RadPageView();
+            global::Telerik.Web.UI.RadPageView @__ctrl = new global::Telerik.Web.UI.RadPageView();
             // The field is assigned before the ID and children are set, so code-behind that reads
             // BrandingPage sees this same instance for the whole life of the page.
-            this.BrandingPage = @__parser2451;
-            ((System.Web.UI.Control)(@__parser2451)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__parser2451)).ID = "BrandingPage";
+            this.BrandingPage = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "BrandingPage";
             global::System.Web.UI.LiteralControl @__ctrl2456;
             // This literal is built before the parser accessor exists but is still added first, so
             // it renders before every other child of the branding tab.
@@ -80,128 +79,126 @@ namespace ASP {
             // Children are added in markup order, and that order is the render order; the variable
             // declarations above are not in that order, so reorder the AddParsedSubObject calls
             // rather than the declarations if the layout must change.
-            global::System.Web.UI.IParserAccessor @__parser2731 = ((global::System.Web.UI.IParserAccessor)(@__parser2451));
-            @__parser2731.AddParsedSubObject(@__ctrl2456);
+            global::System.Web.UI.IParserAccessor @__parser = @__ctrl;
+            @__parser.AddParsedSubObject(@__ctrl2456);
             // ShowBuilNoToAllUsers is spelled as the field it binds to; renaming it here alone
             // would break the link with the code-behind field.
             @__ctrl2467 = this.__BuildControlShowBuilNoToAllUsers();
-            @__parser2731.AddParsedSubObject(@__ctrl2467);
+            @__parser.AddParsedSubObject(@__ctrl2467);
             @__ctrl2478 = this.__BuildControl__control451();
-            @__parser2731.AddParsedSubObject(@__ctrl2478);
+            @__parser.AddParsedSubObject(@__ctrl2478);
             @__ctrl2489 = this.__BuildControlPageTitle();
-            @__parser2731.AddParsedSubObject(@__ctrl2489);
+            @__parser.AddParsedSubObject(@__ctrl2489);
             @__ctrl2500 = this.__BuildControl__control452();
-            @__parser2731.AddParsedSubObject(@__ctrl2500);
+            @__parser.AddParsedSubObject(@__ctrl2500);
             @__ctrl2501 = this.__BuildControlHeaderColumnPadding();
-            @__parser2731.AddParsedSubObject(@__ctrl2501);
+            @__parser.AddParsedSubObject(@__ctrl2501);
             @__ctrl2502 = this.__BuildControl__control453();
-            @__parser2731.AddParsedSubObject(@__ctrl2502);
+            @__parser.AddParsedSubObject(@__ctrl2502);
             @__ctrl2503 = this.__BuildControlTitleLabel();
-            @__parser2731.AddParsedSubObject(@__ctrl2503);
+            @__parser.AddParsedSubObject(@__ctrl2503);
             @__ctrl2504 = this.__BuildControl__control455();
-            @__parser2731.AddParsedSubObject(@__ctrl2504);
+            @__parser.AddParsedSubObject(@__ctrl2504);
             @__ctrl2457 = this.__BuildControlLogoBaseColorDiv();
-            @__parser2731.AddParsedSubObject(@__ctrl2457);
+            @__parser.AddParsedSubObject(@__ctrl2457);
             @__ctrl2458 = this.__BuildControl__control458();
-            @__parser2731.AddParsedSubObject(@__ctrl2458);
+            @__parser.AddParsedSubObject(@__ctrl2458);
             @__ctrl2459 = this.__BuildControlRestoreLogoButton();
-            @__parser2731.AddParsedSubObject(@__ctrl2459);
+            @__parser.AddParsedSubObject(@__ctrl2459);
             @__ctrl2460 = this.__BuildControl__control459();
-            @__parser2731.AddParsedSubObject(@__ctrl2460);
+            @__parser.AddParsedSubObject(@__ctrl2460);
             @__ctrl2461 = this.__BuildControlAsyncUpload1();
-            @__parser2731.AddParsedSubObject(@__ctrl2461);
+            @__parser.AddParsedSubObject(@__ctrl2461);
             @__ctrl2462 = this.__BuildControl__control461();
-            @__parser2731.AddParsedSubObject(@__ctrl2462);
+            @__parser.AddParsedSubObject(@__ctrl2462);
             @__ctrl2463 = this.__BuildControlDialogTitle();
-            @__parser2731.AddParsedSubObject(@__ctrl2463);
+            @__parser.AddParsedSubObject(@__ctrl2463);
             @__ctrl2464 = this.__BuildControl__control462();
-            @__parser2731.AddParsedSubObject(@__ctrl2464);
+            @__parser.AddParsedSubObject(@__ctrl2464);
             @__ctrl2465 = this.__BuildControlDialogLabel();
-            @__parser2731.AddParsedSubObject(@__ctrl2465);
+            @__parser.AddParsedSubObject(@__ctrl2465);
             @__ctrl2466 = this.__BuildControl__control464();
-            @__parser2731.AddParsedSubObject(@__ctrl2466);
+            @__parser.AddParsedSubObject(@__ctrl2466);
             @__ctrl2468 = this.__BuildControlDialogLogo();
-            @__parser2731.AddParsedSubObject(@__ctrl2468);
+            @__parser.AddParsedSubObject(@__ctrl2468);
             @__ctrl2469 = this.__BuildControl__control465();
-            @__parser2731.AddParsedSubObject(@__ctrl2469);
+            @__parser.AddParsedSubObject(@__ctrl2469);
             @__ctrl2470 = this.__BuildControlRestoreDialogLogoButton();
-            @__parser2731.AddParsedSubObject(@__ctrl2470);
+            @__parser.AddParsedSubObject(@__ctrl2470);
             @__ctrl2471 = this.__BuildControl__control466();
-            @__parser2731.AddParsedSubObject(@__ctrl2471);
+            @__parser.AddParsedSubObject(@__ctrl2471);
             @__ctrl2472 = this.__BuildControlAsyncUpload2();
-            @__parser2731.AddParsedSubObject(@__ctrl2472);
+            @__parser.AddParsedSubObject(@__ctrl2472);
             @__ctrl2473 = this.__BuildControl__control468();
-            @__parser2731.AddParsedSubObject(@__ctrl2473);
+            @__parser.AddParsedSubObject(@__ctrl2473);
             @__ctrl2474 = this.__BuildControlMobileTitle();
-            @__parser2731.AddParsedSubObject(@__ctrl2474);
+            @__parser.AddParsedSubObject(@__ctrl2474);
             @__ctrl2475 = this.__BuildControl__control469();
-            @__parser2731.AddParsedSubObject(@__ctrl2475);
+            @__parser.AddParsedSubObject(@__ctrl2475);
             @__ctrl2476 = this.__BuildControlLabel4();
-            @__parser2731.AddParsedSubObject(@__ctrl2476);
+            @__parser.AddParsedSubObject(@__ctrl2476);
             @__ctrl2477 = this.__BuildControl__control471();
-            @__parser2731.AddParsedSubObject(@__ctrl2477);
+            @__parser.AddParsedSubObject(@__ctrl2477);
             @__ctrl2479 = this.__BuildControlMobileLogo();
-            @__parser2731.AddParsedSubObject(@__ctrl2479);
+            @__parser.AddParsedSubObject(@__ctrl2479);
             @__ctrl2480 = this.__BuildControl__control472();
-            @__parser2731.AddParsedSubObject(@__ctrl2480);
+            @__parser.AddParsedSubObject(@__ctrl2480);
             @__ctrl2481 = this.__BuildControlRestoreMobileLogoButton();
-            @__parser2731.AddParsedSubObject(@__ctrl2481);
+            @__parser.AddParsedSubObject(@__ctrl2481);
             @__ctrl2482 = this.__BuildControl__control473();
-            @__parser2731.AddParsedSubObject(@__ctrl2482);
+            @__parser.AddParsedSubObject(@__ctrl2482);
             @__ctrl2483 = this.__BuildControlAsyncUpload3();
-            @__parser2731.AddParsedSubObject(@__ctrl2483);
+            @__parser.AddParsedSubObject(@__ctrl2483);
             @__ctrl2484 = this.__BuildControl__control475();
-            @__parser2731.AddParsedSubObject(@__ctrl2484);
+            @__parser.AddParsedSubObject(@__ctrl2484);
             @__ctrl2485 = this.__BuildControlBaseColorPalettePanel();
-            @__parser2731.AddParsedSubObject(@__ctrl2485);
+            @__parser.AddParsedSubObject(@__ctrl2485);
             @__ctrl2486 = this.__BuildControl__control500();
-            @__parser2731.AddParsedSubObject(@__ctrl2486);
+            @__parser.AddParsedSubObject(@__ctrl2486);
             @__ctrl2487 = this.__BuildControlImage11();
-            @__parser2731.AddParsedSubObject(@__ctrl2487);
+            @__parser.AddParsedSubObject(@__ctrl2487);
             @__ctrl2488 = this.__BuildControl__control501();
-            @__parser2731.AddParsedSubObject(@__ctrl2488);
+            @__parser.AddParsedSubObject(@__ctrl2488);
             @__ctrl2490 = this.__BuildControlBackgroundColorPalettePanel();
-            @__parser2731.AddParsedSubObject(@__ctrl2490);
+            @__parser.AddParsedSubObject(@__ctrl2490);
             @__ctrl2491 = this.__BuildControl__control526();
-            @__parser2731.AddParsedSubObject(@__ctrl2491);
+            @__parser.AddParsedSubObject(@__ctrl2491);
             @__ctrl2492 = this.__BuildControlImage10();
-            @__parser2731.AddParsedSubObject(@__ctrl2492);
+            @__parser.AddParsedSubObject(@__ctrl2492);
             @__ctrl2493 = this.__BuildControl__control527();
-            @__parser2731.AddParsedSubObject(@__ctrl2493);
+            @__parser.AddParsedSubObject(@__ctrl2493);
             @__ctrl2494 = this.__BuildControlClearBackgroundButton();
-            @__parser2731.AddParsedSubObject(@__ctrl2494);
+            @__parser.AddParsedSubObject(@__ctrl2494);
             @__ctrl2495 = this.__BuildControl__control528();
-            @__parser2731.AddParsedSubObject(@__ctrl2495);
+            @__parser.AddParsedSubObject(@__ctrl2495);
             @__ctrl2496 = this.__BuildControlAsyncUpload4();
-            @__parser2731.AddParsedSubObject(@__ctrl2496);
+            @__parser.AddParsedSubObject(@__ctrl2496);
             @__ctrl2497 = this.__BuildControl__control530();
-            @__parser2731.AddParsedSubObject(@__ctrl2497);
+            @__parser.AddParsedSubObject(@__ctrl2497);
             @__ctrl2498 = this.__BuildControlLoginScreenBackground();
-            @__parser2731.AddParsedSubObject(@__ctrl2498);
+            @__parser.AddParsedSubObject(@__ctrl2498);
             @__ctrl2499 = this.__BuildControl__control531();
-            @__parser2731.AddParsedSubObject(@__ctrl2499);
+            @__parser.AddParsedSubObject(@__ctrl2499);
             // The numbers passed here are the source position and length of the control's markup
             // in the .aspx file, used only by Page Inspector tooling; the trailing flag is true
             // for literal text blocks and false for server controls, matching each builder below.
-            this.__PageInspector_SetTraceData(new object[] { @__parser2451, null, 111201, 19112, false });
-            return @__parser2451;
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 111201, 19112, false });
+            return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control532() {
-            global::System.Web.UI.LiteralControl @__ctrl;
             // Only HTML comments marking the tab boundary, so it affects no rendering but keeps
             // the page source readable.
-            global::System.Web.UI.LiteralControl @__parser2745 = new global::System.Web.UI.LiteralControl("\r\n                <!-- End of Branding Tab -->\r\n\r\n                <!-- Beginning of" +
+            global::System.Web.UI.LiteralControl @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                <!-- End of Branding Tab -->\r\n\r\n                <!-- Beginning of" +
                     " Check For Updates Tab -->\r\n                ");
-            this.__PageInspector_SetTraceData(new object[] { @__parser2745, null, 130313, 127, true });
-            return @__parser2745;
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 130313, 127, true });
+            return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control533() {
-            global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__parser2752 = new global::System.Web.UI.LiteralControl("\r\n                    <div style=\"padding: 10px;\">\r\n" +
+            global::System.Web.UI.LiteralControl @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                    <div style=\"padding: 10px;\">\r\n" +
                     "                    <br />\r\n                    To check for new builds of " +
                     "Passwordstate, please select the appropriate options below, then click on the \'" +
                     "Save\' button.\r\n                    <br /><br />\r\n                    <strong>N" +
@@ -211,70 +208,66 @@ namespace ASP {
                     "nd Upgrades screen, by clicking on the \'Upgrade Now\' button.\r\n                   " +
                     " <br /><br />\r\n\r\n                    <strong>Check for new builds every:</strong>&n" +
                     "bsp;<br />\r\n                    ");
-            this.__PageInspector_SetTraceData(new object[] { @__parser2752, null, 130498, 720, true });
-            return @__parser2752;
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 130498, 720, true });
+            return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control535() {
-            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
-            global::Telerik.Web.UI.RadComboBoxItem @__parser2772 = new global::Telerik.Web.UI.RadComboBoxItem();
-            ((System.Web.UI.Control)(@__parser2772)).ApplyStyleSheetSkin(this);
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
             // Value "0" turns off update checks; any code treating the value as an interval must
             // handle zero rather than divide by it or schedule with it.
-            @__parser2772.Text = "Do not check for new builds";
-            @__parser2772.Value = "0";
-            this.__PageInspector_SetTraceData(new object[] { @__parser2772, null, 131395, 72, false });
-            return @__parser2772;
+            @__ctrl.Text = "Do not check for new builds";
+            @__ctrl.Value = "0";
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 131395, 72, false });
+            return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control536() {
-            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
-            global::Telerik.Web.UI.RadComboBoxItem @__parser2777 = new global::Telerik.Web.UI.RadComboBoxItem();
-            ((System.Web.UI.Control)(@__parser2777)).ApplyStyleSheetSkin(this);
-            @__parser2777.Text = "Every 7 Days";
-            @__parser2777.Value = "7";
-            this.__PageInspector_SetTraceData(new object[] { @__parser2777, null, 131497, 57, false });
-            return @__parser2777;
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Every 7 Days";
+            @__ctrl.Value = "7";
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 131497, 57, false });
+            return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control537() {
-            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
-            global::Telerik.Web.UI.RadComboBoxItem @__parser2780 = new global::Telerik.Web.UI.RadComboBoxItem();
-            ((System.Web.UI.Control)(@__parser2780)).ApplyStyleSheetSkin(this);
-            @__parser2780.Text = "Every 14 Days";
-            @__parser2780.Value = "14";
-            this.__PageInspector_SetTraceData(new object[] { @__parser2780, null, 131584, 59, false });
-            return @__parser2780;
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Every 14 Days";
+            @__ctrl.Value = "14";
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 131584, 59, false });
+            return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control538() {
-            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
-            global::Telerik.Web.UI.RadComboBoxItem @__parser2784 = new global::Telerik.Web.UI.RadComboBoxItem();
-            ((System.Web.UI.Control)(@__parser2784)).ApplyStyleSheetSkin(this);
-            @__parser2784.Text = "Every 30 Days";
-            @__parser2784.Value = "30";
-            this.__PageInspector_SetTraceData(new object[] { @__parser2784, null, 131673, 59, false });
-            return @__parser2784;
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Every 30 Days";
+            @__ctrl.Value = "30";
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 131673, 59, false });
+            return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control534(global::Telerik.Web.UI.RadComboBoxItemCollection __ctrl) {
-            global::Telerik.Web.UI.RadComboBoxItem @__parser2788;
-            @__parser2788 = this.__BuildControl__control535();
-            __ctrl.Add(@__parser2788);
-            global::Telerik.Web.UI.RadComboBoxItem @__parser2790;
-            @__parser2790 = this.__BuildControl__control536();
-            __ctrl.Add(@__parser2790);
-            global::Telerik.Web.UI.RadComboBoxItem @__parser2792;
-            @__parser2792 = this.__BuildControl__control537();
-            __ctrl.Add(@__parser2792);
-            global::Telerik.Web.UI.RadComboBoxItem @__parser2794;
-            @__parser2794 = this.__BuildControl__control538();
-            __ctrl.Add(@__parser2794);
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control535();
+            __ctrl.Add(@__ctrl1);
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control536();
+            __ctrl.Add(@__ctrl2);
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control537();
+            __ctrl.Add(@__ctrl3);
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl4;
+            @__ctrl4 = this.__BuildControl__control538();
+            __ctrl.Add(@__ctrl4);
         }
         
         /// <summary>
@@ -283,51 +276,47 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadComboBox __BuildControlCheckForNewUpdates() {
-            global::Telerik.Web.UI.RadComboBox @__ctrl;
-            global::Telerik.Web.UI.RadComboBox @__parser2796 = new global::Telerik.Web.UI.RadComboBox();
-            this.CheckForNewUpdates = @__parser2796;
-            ((System.Web.UI.Control)(@__parser2796)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__parser2796)).ID = "CheckForNewUpdates";
-            ((global::Telerik.Web.UI.RadDataBoundControl)(@__parser2796)).Skin = "Metro";
-            ((global::Telerik.Web.UI.RadDataBoundControl)(@__parser2796)).Width = new global::System.Web.UI.WebControls.Unit(225, global::System.Web.UI.WebControls.UnitType.Pixel);
-            ((System.Web.UI.IAttributeAccessor)(@__parser2796)).SetAttribute("style", "padding-top: 10px;");
+            global::Telerik.Web.UI.RadComboBox @__ctrl = new global::Telerik.Web.UI.RadComboBox();
+            this.CheckForNewUpdates = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "CheckForNewUpdates";
+            @__ctrl.Skin = "Metro";
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(225, global::System.Web.UI.WebControls.UnitType.Pixel);
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "padding-top: 10px;");
             // Items are added in the order 0, 7, 14, 30, so the first item, "Do not check for new
             // builds", is the one shown when nothing else selects a value.
-            this.__BuildControl__control534(@__parser2796.Items);
-            this.__PageInspector_SetTraceData(new object[] { @__parser2796, null, 131218, 592, false });
-            return @__parser2796;
+            this.__BuildControl__control534(@__ctrl.Items);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 131218, 592, false });
+            return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control539() {
-            global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__parser2820 = new global::System.Web.UI.LiteralControl("\r\n\r\n                    <br /><br />\r\n\r\n                    <strong>Show new" +
+            global::System.Web.UI.LiteralControl @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\r\n                    <br /><br />\r\n\r\n                    <strong>Show new" +
                     " build alerts to:</strong>&nbsp;\r\n                    ");
-            this.__PageInspector_SetTraceData(new object[] { @__parser2820, null, 131810, 130, true });
-            return @__parser2820;
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 131810, 130, true });
+            return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ListItem __BuildControl__control541() {
-            global::System.Web.UI.WebControls.ListItem @__ctrl;
             // Value "0" with Selected = true makes "all users" the default audience when no saved
             // setting overrides it.
-            global::System.Web.UI.WebControls.ListItem @__parser2824 = new global::System.Web.UI.WebControls.ListItem();
-            @__parser2824.Value = "0";
-            @__parser2824.Selected = true;
-            @__parser2824.Text = "All Users of Passwordstate";
-            return @__parser2824;
+            global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "0";
+            @__ctrl.Selected = true;
+            @__ctrl.Text = "All Users of Passwordstate";
+            return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ListItem __BuildControl__control542() {
-            global::System.Web.UI.WebControls.ListItem @__ctrl;
-            global::System.Web.UI.WebControls.ListItem @__parser2825 = new global::System.Web.UI.WebControls.ListItem();
+            global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
             // Value "1" limits alerts to Security Administrators; the values are strings, so the
             // reading code compares or parses them as text.
-            @__parser2825.Value = "1";
-            @__parser2825.Text = "Only Security Administrators";
-            return @__parser2825;
+            @__ctrl.Value = "1";
+            @__ctrl.Text = "Only Security Administrators";
+            return @__ctrl;
         }
         
         /// <summary>
@@ -336,12 +325,12 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control540(global::System.Web.UI.WebControls.ListItemCollection __ctrl) {
-            global::System.Web.UI.WebControls.ListItem @__parser2828;
-            @__parser2828 = this.__BuildControl__control541();
-            __ctrl.Add(@__parser2828);
-            global::System.Web.UI.WebControls.ListItem @__parser2829;
-            @__parser2829 = this.__BuildControl__control542();
-            __ctrl.Add(@__parser2829);
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control541();
+            __ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control542();
+            __ctrl.Add(@__ctrl2);
         }
         
         /// <summary>
@@ -349,23 +338,21 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.RadioButtonList __BuildControlShowNewBuildsTo() {
-            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
-            global::System.Web.UI.WebControls.RadioButtonList @__parser2834 = new global::System.Web.UI.WebControls.RadioButtonList();
-            this.ShowNewBuildsTo = @__parser2834;
-            ((System.Web.UI.Control)(@__parser2834)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__parser2834)).ID = "ShowNewBuildsTo";
-            @__parser2834.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
-            this.__BuildControl__control540(@__parser2834.Items);
-            this.__PageInspector_SetTraceData(new object[] { @__parser2834, null, 131940, 330, false });
-            return @__parser2834;
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.ShowNewBuildsTo = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ShowNewBuildsTo";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control540(@__ctrl.Items);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 131940, 330, false });
+            return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control543() {
-            global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__parser2836 = new global::System.Web.UI.LiteralControl("\r\n\r\n                    <br /><br />\r\n                 </div>\r\n                ");
-            this.__PageInspector_SetTraceData(new object[] { @__parser2836, null, 132270, 79, true });
-            return @__parser2836;
+            global::System.Web.UI.LiteralControl @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\r\n                    <br /><br />\r\n                 </div>\r\n                ");
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 132270, 79, true });
+            return @__ctrl;
         }
         
         /// <summary>
@@ -374,11 +361,10 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadPageView __BuildControlCheckUpdatesPage() {
-            global::Telerik.Web.UI.RadPageView @__ctrl;
-            global::Telerik.Web.UI.RadPageView @__parser2842 = new global::Telerik.Web.UI.RadPageView();
-            this.CheckUpdatesPage = @__parser2842;
-            ((System.Web.UI.Control)(@__parser2842)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__parser2842)).ID = "CheckUpdatesPage";
+            global::Telerik.Web.UI.RadPageView @__ctrl = new global::Telerik.Web.UI.RadPageView();
+            this.CheckUpdatesPage = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "CheckUpdatesPage";
             global::System.Web.UI.LiteralControl @__ctrl2843;
             // Built first so the intro text and its opening div come before the combo box; the
             // closing div is supplied by the last literal added below.
@@ -387,71 +373,67 @@ namespace ASP {
             global::System.Web.UI.LiteralControl @__ctrl2845;
             global::System.Web.UI.WebControls.RadioButtonList @__ctrl2846;
             global::System.Web.UI.LiteralControl @__ctrl2847;
-            global::System.Web.UI.IParserAccessor @__parser2999 = ((global::System.Web.UI.IParserAccessor)(@__parser2842));
-            @__parser2999.AddParsedSubObject(@__ctrl2843);
+            global::System.Web.UI.IParserAccessor @__parser = @__ctrl;
+            @__parser.AddParsedSubObject(@__ctrl2843);
             @__ctrl2844 = this.__BuildControlCheckForNewUpdates();
-            @__parser2999.AddParsedSubObject(@__ctrl2844);
+            @__parser.AddParsedSubObject(@__ctrl2844);
             @__ctrl2845 = this.__BuildControl__control539();
-            @__parser2999.AddParsedSubObject(@__ctrl2845);
+            @__parser.AddParsedSubObject(@__ctrl2845);
             @__ctrl2846 = this.__BuildControlShowNewBuildsTo();
-            @__parser2999.AddParsedSubObject(@__ctrl2846);
+            @__parser.AddParsedSubObject(@__ctrl2846);
             // This literal closes the div opened by the intro literal, so the two must stay paired
             // if either is moved.
             @__ctrl2847 = this.__BuildControl__control543();
-            @__parser2999.AddParsedSubObject(@__ctrl2847);
-            this.__PageInspector_SetTraceData(new object[] { @__parser2842, null, 130440, 1931, false });
-            return @__parser2842;
+            @__parser.AddParsedSubObject(@__ctrl2847);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 130440, 1931, false });
+            return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control544() {
-            global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__parser2867 = new global::System.Web.UI.LiteralControl("\r\n                <!-- End of Check For Updates Tab -->\r\n\r\n                <!-- Beginning" +
+            global::System.Web.UI.LiteralControl @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                <!-- End of Check For Updates Tab -->\r\n\r\n                <!-- Beginning" +
                     " of Email Options Tab -->\r\n                ");
-            this.__PageInspector_SetTraceData(new object[] { @__parser2867, null, 132371, 132, true });
-            return @__parser2867;
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 132371, 132, true });
+            return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control545() {
-            global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__parser2874 = new global::System.Web.UI.LiteralControl("\r\n                    <div style=\"padding: " +
+            global::System.Web.UI.LiteralControl @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                    <div style=\"padding: " +
                     "10px;\">\r\n                    <br />\r\n                    <strong>Send email" +
                     " alerts to Security Administrators (who have User Accounts role) for Failed Log" +
                     "in Attempts</strong>&nbsp;(Applies to Web Site and Mobile Client authentication a" +
                     "ttempts):<br />\r\n                     ");
-            this.__PageInspector_SetTraceData(new object[] { @__parser2874, null, 132561, 316, true });
-            return @__parser2874;
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 132561, 316, true });
+            return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ListItem __BuildControl__control547() {
-            global::System.Web.UI.WebControls.ListItem @__ctrl;
-            global::System.Web.UI.WebControls.ListItem @__parser2879 = new global::System.Web.UI.WebControls.ListItem();
+            global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
             // "True" and "False" match bool.ToString output, which lets a saved boolean be
             // selected by value directly.
-            @__parser2879.Value = "True";
-            @__parser2879.Text = "Yes";
-            return @__parser2879;
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ListItem __BuildControl__control548() {
-            global::System.Web.UI.WebControls.ListItem @__ctrl;
-            global::System.Web.UI.WebControls.ListItem @__parser2880 = new global::System.Web.UI.WebControls.ListItem();
-            @__parser2880.Value = "False";
-            @__parser2880.Text = "No";
-            return @__parser2880;
+            global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
+            return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control546(global::System.Web.UI.WebControls.ListItemCollection __ctrl) {
-            global::System.Web.UI.WebControls.ListItem @__parser2883;
-            @__parser2883 = this.__BuildControl__control547();
-            __ctrl.Add(@__parser2883);
-            global::System.Web.UI.WebControls.ListItem @__parser2885;
-            @__parser2885 = this.__BuildControl__control548();
-            __ctrl.Add(@__parser2885);
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control547();
+            __ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control548();
+            __ctrl.Add(@__ctrl2);
         }
         
         /// <summary>
@@ -460,53 +442,49 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.RadioButtonList __BuildControlFailedLoginAttemptsAlert() {
-            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
-            global::System.Web.UI.WebControls.RadioButtonList @__parser2889 = new global::System.Web.UI.WebControls.RadioButtonList();
-            this.FailedLoginAttemptsAlert = @__parser2889;
-            ((System.Web.UI.Control)(@__parser2889)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__parser2889)).ID = "FailedLoginAttemptsAlert";
-            @__parser2889.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
-            this.__BuildControl__control546(@__parser2889.Items);
-            this.__PageInspector_SetTraceData(new object[] { @__parser2889, null, 132877, 281, false });
-            return @__parser2889;
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.FailedLoginAttemptsAlert = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "FailedLoginAttemptsAlert";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control546(@__ctrl.Items);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 132877, 281, false });
+            return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control549() {
-            global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__parser2896 = new global::System.Web.UI.LiteralControl("\r\n                    \r\n                    <br /><br />\r\n\r\n          " +
+            global::System.Web.UI.LiteralControl @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                    \r\n                    <br /><br />\r\n\r\n          " +
                     "          <strong>With the Self Destruct Message feature, send the self destru" +
                     "ct emails via the Email Address of</strong>:<br />\r\n                     ");
-            this.__PageInspector_SetTraceData(new object[] { @__parser2896, null, 133158, 221, true });
-            return @__parser2896;
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 133158, 221, true });
+            return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ListItem __BuildControl__control551() {
-            global::System.Web.UI.WebControls.ListItem @__ctrl;
-            global::System.Web.UI.WebControls.ListItem @__parser2901 = new global::System.Web.UI.WebControls.ListItem();
-            @__parser2901.Value = "True";
-            @__parser2901.Text = "The user who is logged into Passwordstate";
-            return @__parser2901;
+            global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "The user who is logged into Passwordstate";
+            return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ListItem __BuildControl__control552() {
-            global::System.Web.UI.WebControls.ListItem @__ctrl;
-            global::System.Web.UI.WebControls.ListItem @__parser2904 = new global::System.Web.UI.WebControls.ListItem();
-            @__parser2904.Value = "False";
-            @__parser2904.Text = "The mailbox account settings you see below on this page";
-            return @__parser2904;
+            global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "The mailbox account settings you see below on this page";
+            return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control550(global::System.Web.UI.WebControls.ListItemCollection __ctrl) {
-            global::System.Web.UI.WebControls.ListItem @__parser2907;
-            @__parser2907 = this.__BuildControl__control551();
-            __ctrl.Add(@__parser2907);
-            global::System.Web.UI.WebControls.ListItem @__parser2909;
-            @__parser2909 = this.__BuildControl__control552();
-            __ctrl.Add(@__parser2909);
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control551();
+            __ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control552();
+            __ctrl.Add(@__ctrl2);
         }
         
         /// <summary>
@@ -515,30 +493,28 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.RadioButtonList __BuildControlSendSelfDestructFromUser() {
-            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
-            global::System.Web.UI.WebControls.RadioButtonList @__parser2913 = new global::System.Web.UI.WebControls.RadioButtonList();
-            this.SendSelfDestructFromUser = @__parser2913;
-            ((System.Web.UI.Control)(@__parser2913)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__parser2913)).ID = "SendSelfDestructFromUser";
-            @__parser2913.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
-            this.__BuildControl__control550(@__parser2913.Items);
-            this.__PageInspector_SetTraceData(new object[] { @__parser2913, null, 133379, 372, false });
-            return @__parser2913;
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.SendSelfDestructFromUser = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "SendSelfDestructFromUser";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control550(@__ctrl.Items);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 133379, 372, false });
+            return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control553() {
-            global::System.Web.UI.LiteralControl @__ctrl;
             // The literal opens a div that the literal after the time box closes, so the count
             // box, its label and the time box sit together inside it.
-            global::System.Web.UI.LiteralControl @__parser2916 = new global::System.Web.UI.LiteralControl("\r\n                    \r\n                    <br /><br />\r\n\r\n   " +
+            global::System.Web.UI.LiteralControl @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                    \r\n                    <br /><br />\r\n\r\n   " +
                     "                 <strong>Only send Failed Login Attempt email alerts to Security" +
                     " Administrators if the following conditions are met - set Failed Login Count to 0" +
                     " to disable</strong> (disabling this option means every failed login attempt will " +
                     "send an email if the setting above is set to Yes):<br />\r\n                   " +
                     " <div style=\"padding-top: 10px;\">\r\n                     ");
-            this.__PageInspector_SetTraceData(new object[] { @__parser2916, null, 133751, 439, true });
-            return @__parser2916;
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 133751, 439, true });
+            return @__ctrl;
         }
         
         /// <summary>
@@ -548,26 +524,24 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TextBox __BuildControlFailedLoginThresholdCount() {
-            global::System.Web.UI.WebControls.TextBox @__ctrl;
-            global::System.Web.UI.WebControls.TextBox @__parser2920 = new global::System.Web.UI.WebControls.TextBox();
-            this.FailedLoginThresholdCount = @__parser2920;
-            ((System.Web.UI.Control)(@__parser2920)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__parser2920)).ID = "FailedLoginThresholdCount";
+            global::System.Web.UI.WebControls.TextBox @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.FailedLoginThresholdCount = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "FailedLoginThresholdCount";
             // Four characters allow counts up to 9999; the 30 pixel width shows roughly that many
             // digits.
-            @__parser2920.MaxLength = 4;
-            @__parser2920.Width = new global::System.Web.UI.WebControls.Unit(30, global::System.Web.UI.WebControls.UnitType.Pixel);
-            this.__PageInspector_SetTraceData(new object[] { @__parser2920, null, 134190, 100, false });
-            return @__parser2920;
+            @__ctrl.MaxLength = 4;
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(30, global::System.Web.UI.WebControls.UnitType.Pixel);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 134190, 100, false });
+            return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control554() {
-            global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__parser2923 = new global::System.Web.UI.LiteralControl("\r\n                     Failed Login A" +
+            global::System.Web.UI.LiteralControl @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                     Failed Login A" +
                     "ttempts, in the past\r\n                     ");
-            this.__PageInspector_SetTraceData(new object[] { @__parser2923, null, 134290, 80, true });
-            return @__parser2923;
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 134290, 80, true });
+            return @__ctrl;
         }
         
         /// <summary>
@@ -576,32 +550,30 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TextBox __BuildControlFailedLoginThresholdTime() {
-            global::System.Web.UI.WebControls.TextBox @__ctrl;
-            global::System.Web.UI.WebControls.TextBox @__parser2929 = new global::System.Web.UI.WebControls.TextBox();
-            this.FailedLoginThresholdTime = @__parser2929;
-            ((System.Web.UI.Control)(@__parser2929)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__parser2929)).ID = "FailedLoginThresholdTime";
+            global::System.Web.UI.WebControls.TextBox @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.FailedLoginThresholdTime = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "FailedLoginThresholdTime";
             // Same four character browser limit as the count box, so the window is at most 9999
             // minutes when typed normally.
-            @__parser2929.MaxLength = 4;
-            @__parser2929.Width = new global::System.Web.UI.WebControls.Unit(30, global::System.Web.UI.WebControls.UnitType.Pixel);
-            this.__PageInspector_SetTraceData(new object[] { @__parser2929, null, 134370, 99, false });
-            return @__parser2929;
+            @__ctrl.MaxLength = 4;
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(30, global::System.Web.UI.WebControls.UnitType.Pixel);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 134370, 99, false });
+            return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control555() {
-            global::System.Web.UI.LiteralControl @__ctrl;
             // Closes the div from the failed login literal, then opens a new div for the excessive
             // events row, which a later literal must close.
-            global::System.Web.UI.LiteralControl @__parser2932 = new global::System.Web.UI.LiteralControl("\r\n                     Minute(s)\r\n       " +
+            global::System.Web.UI.LiteralControl @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                     Minute(s)\r\n       " +
                     "             </div>\r\n                    \r\n                    <br /><br />" +
                     "\r\n\r\n                     <strong>Alert Security Administrators if there are a" +
                     "n excessive number of events (from a single user) for Viewing, Copying or Export" +
                     "ing Passwords. Alert if the following condition is met:</strong><br />\r\n         " +
                     "           <div style=\"padding-top: 10px;\">\r\n                     ");
-            this.__PageInspector_SetTraceData(new object[] { @__parser2932, null, 134469, 420, true });
-            return @__parser2932;
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 134469, 420, true });
+            return @__ctrl;
         }
         
         /// <summary>
@@ -610,25 +582,23 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TextBox __BuildControlExcessiveEvents() {
-            global::System.Web.UI.WebControls.TextBox @__ctrl;
-            global::System.Web.UI.WebControls.TextBox @__parser2937 = new global::System.Web.UI.WebControls.TextBox();
-            this.ExcessiveEvents = @__parser2937;
-            ((System.Web.UI.Control)(@__parser2937)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__parser2937)).ID = "ExcessiveEvents";
+            global::System.Web.UI.WebControls.TextBox @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.ExcessiveEvents = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ExcessiveEvents";
             // Four characters cap typed values at 9999, matching the other threshold boxes.
-            @__parser2937.MaxLength = 4;
-            @__parser2937.Width = new global::System.Web.UI.WebControls.Unit(30, global::System.Web.UI.WebControls.UnitType.Pixel);
-            this.__PageInspector_SetTraceData(new object[] { @__parser2937, null, 134889, 90, false });
-            return @__parser2937;
+            @__ctrl.MaxLength = 4;
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(30, global::System.Web.UI.WebControls.UnitType.Pixel);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 134889, 90, false });
+            return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control556() {
-            global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__parser2940 = new global::System.Web.UI.LiteralControl("\r\n                     Events are dete" +
+            global::System.Web.UI.LiteralControl @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                     Events are dete" +
                     "cted within\r\n                     ");
-            this.__PageInspector_SetTraceData(new object[] { @__parser2940, null, 134979, 72, true });
-            return @__parser2940;
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 134979, 72, true });
+            return @__ctrl;
         }
     }
 }
