@@ -18,25 +18,20 @@ public partial class admin_systemsettings_default_aspx : global::admin_systemset
     /// </summary>
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private Telerik.Web.UI.RadAjaxPanel __BuildControlMainPanel() {
-        // The field is assigned first so that __ctrl, __parser and MainPanel all refer to one
+        // The field is assigned first so that __ctrl and MainPanel refer to one
         // instance. Every setting and child added below lands on that same panel.
         this.MainPanel = new Telerik.Web.UI.RadAjaxPanel();
         Telerik.Web.UI.RadAjaxPanel __ctrl = this.MainPanel;
-        // This second alias is only used through IParserAccessor below. Children go in through
-        // AddParsedSubObject, as they would from markup, rather than through Controls.Add.
-        Telerik.Web.UI.RadAjaxPanel __parser = this.MainPanel;
         // The theme skin is applied before ID, size and CssClass are set. Values assigned after
         // this line therefore override whatever the skin supplies for the same properties.
         __ctrl.ApplyStyleSheetSkin(this);
         __ctrl.ID = "MainPanel";
         // The width is 100 percent of the containing element. It only fills the window if every
         // ancestor also has a defined width.
-        System.Web.UI.WebControls.Unit __unitWidth = new System.Web.UI.WebControls.Unit(100, System.Web.UI.WebControls.UnitType.Percentage);
-        this.MainPanel.Width = __unitWidth;
+        this.MainPanel.Width = new System.Web.UI.WebControls.Unit(100, System.Web.UI.WebControls.UnitType.Percentage);
         // A percentage height resolves against the parent's height. If the parent has no explicit
         // height, browsers ignore this value and the panel sizes to its content.
-        System.Web.UI.WebControls.Unit __unitHeight = new System.Web.UI.WebControls.Unit(100, System.Web.UI.WebControls.UnitType.Percentage);
-        this.MainPanel.Height = __unitHeight;
+        this.MainPanel.Height = new System.Web.UI.WebControls.Unit(100, System.Web.UI.WebControls.UnitType.Percentage);
         // This class is emitted on the panel's outer element, and stylesheets select the panel by
         // it. Renaming it in one place but not the other loses the styling.
         __ctrl.CssClass = "mainPanel";
@@ -242,13 +237,14 @@ public partial class admin_systemsettings_default_aspx : global::admin_systemset
         Telerik.Web.UI.RadCodeBlock __ctrl198;
         System.Web.UI.LiteralControl __ctrl199;
         // A single accessor is reused for every child. The order of the AddParsedSubObject calls
-        // below is the order in which the controls are created and rendered.
+        // below is the order in which the controls are created and rendered. Children go in through
+        // AddParsedSubObject, as they would from markup, rather than through Controls.Add.
         System.Web.UI.IParserAccessor __parserAccessor;
         // The children are added in strict sequence: image, tab strip, pages, the two save
         // buttons, then the validators. Reordering them changes the page layout and also the order
         // in which messages appear in the validation summary.
         __ctrl1 = this.__BuildControl__control48();
-        __parserAccessor = ((System.Web.UI.IParserAccessor)(__parser));
+        __parserAccessor = __ctrl;
         __parserAccessor.AddParsedSubObject(__ctrl1);
         __ctrl2 = this.__BuildControlImage2();
         __parserAccessor.AddParsedSubObject(__ctrl2);
@@ -671,8 +667,6 @@ public partial class admin_systemsettings_default_aspx : global::admin_systemset
         __parserAccessor.AddParsedSubObject(__ctrl198);
         __ctrl199 = this.__BuildControl__control1301();
         __parserAccessor.AddParsedSubObject(__ctrl199);
-        // The local alias only serves the trace call below. It has no effect on the panel.
-        admin_systemsettings_default_aspx admin_systemsettings_default_aspx = this;
         // This array records the panel and its position in the source markup for design-time
         // inspection. The numbers are positions and lengths, not settings, and do not change how
         // the page renders.
@@ -682,7 +676,7 @@ public partial class admin_systemsettings_default_aspx : global::admin_systemset
                 28712,
                 250727,
                 false};
-        admin_systemsettings_default_aspx.__PageInspector_SetTraceData(__designerTraceData);
+        this.__PageInspector_SetTraceData(__designerTraceData);
         // The caller receives the same instance that was stored in MainPanel at the start.
         return this.MainPanel;
     }
@@ -693,7 +687,6 @@ public partial class admin_systemsettings_default_aspx : global::admin_systemset
         // This text contains a bare closing div. Moving this literal away from its matching
         // opening tag leaves the page's HTML unbalanced.
         __ctrl = new System.Web.UI.LiteralControl("\r\n\r\n       \r\n\r\n       </div>\r\n    ");
-        admin_systemsettings_default_aspx admin_systemsettings_default_aspx = this;
         // The final flag is true here but false for the panel above. Only these position records
         // differ between the two; the rendered output does not.
         object[] __designerTraceData = new object[] {
@@ -702,7 +695,7 @@ public partial class admin_systemsettings_default_aspx : global::admin_systemset
                 279439,
                 34,
                 true};
-        admin_systemsettings_default_aspx.__PageInspector_SetTraceData(__designerTraceData);
+        this.__PageInspector_SetTraceData(__designerTraceData);
         return __ctrl;
     }
 }
