@@ -5,7 +5,7 @@ using System.Net;
 using System.Xml.Linq;
 using Xunit;
 
-// One test a job, through the running page as a signed-in administrator uses it.
+// What the page does, through the running site as a signed-in administrator uses it.
 [Collection("site")]
 public class PageTests
 {

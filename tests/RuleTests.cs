@@ -6,7 +6,7 @@ using System.Linq;
 using System.Xml.Linq;
 using Xunit;
 
-// The rules the jobs rest on: the settings file updates, the secrets cipher and the licence check.
+// The rules the page rests on: the settings file updates, the secrets cipher and the licence check.
 public class RuleTests : IDisposable
 {
     readonly string root = Path.Combine(Path.GetTempPath(), "rules-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
